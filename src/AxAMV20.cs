@@ -1962,95 +1962,79 @@ namespace AxAMV20Lib
 		/// </summary>
 		internal void RaiseOnMaploadStart(object sender, EventArgs e)
 		{
-			// The field is read twice, once for the null test and once for the call. A handler
-			// removed on another thread between the two reads can still be invoked or can leave
-			// the field null.
-			if (MaploadStartEvent != null) 
-				MaploadStartEvent(sender, e);
+			// The field is read once for both the null test and the call, so removing the last
+			// handler on another thread cannot make the call throw.
+			MaploadStartEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnMapClick(object sender, _DAMV20Events_OnMapClickEvent e)
 		{
-			if (OnMapClickEvent != null) 
-				OnMapClickEvent(sender, e);
+			OnMapClickEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnPinClick(object sender, _DAMV20Events_OnPinClickEvent e)
 		{
-			if (OnPinClickEvent != null) 
-				OnPinClickEvent(sender, e);
+			OnPinClickEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnMaploadComplete(object sender, _DAMV20Events_MaploadCompleteEvent e)
 		{
-			if (MaploadCompleteEvent != null) 
-				MaploadCompleteEvent(sender, e);
+			MaploadCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnRedrawComplete(object sender, _DAMV20Events_RedrawCompleteEvent e)
 		{
-			if (RedrawCompleteEvent != null) 
-				RedrawCompleteEvent(sender, e);
+			RedrawCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnFindComplete(object sender, _DAMV20Events_OnFindCompleteEvent e)
 		{
-			if (OnFindCompleteEvent != null) 
-				OnFindCompleteEvent(sender, e);
+			OnFindCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnPinDblClick(object sender, _DAMV20Events_OnPinDblClickEvent e)
 		{
-			if (OnPinDblClickEvent != null) 
-				OnPinDblClickEvent(sender, e);
+			OnPinDblClickEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnMapDblClick(object sender, _DAMV20Events_OnMapDblClickEvent e)
 		{
-			if (OnMapDblClickEvent != null) 
-				OnMapDblClickEvent(sender, e);
+			OnMapDblClickEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnKeyDownEvent(object sender, _DAMV20Events_KeyDownEvent e)
 		{
-			if (KeyDownEventEvent != null) 
-				KeyDownEventEvent(sender, e);
+			KeyDownEventEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnKeyPressEvent(object sender, _DAMV20Events_KeyPressEvent e)
 		{
-			if (KeyPressEventEvent != null) 
-				KeyPressEventEvent(sender, e);
+			KeyPressEventEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnKeyUpEvent(object sender, _DAMV20Events_KeyUpEvent e)
 		{
-			if (KeyUpEventEvent != null) 
-				KeyUpEventEvent(sender, e);
+			KeyUpEventEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnPinClickR(object sender, _DAMV20Events_OnPinClickREvent e)
 		{
-			if (OnPinClickREvent != null) 
-				OnPinClickREvent(sender, e);
+			OnPinClickREvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnMapClickR(object sender, _DAMV20Events_OnMapClickREvent e)
 		{
-			if (OnMapClickREvent != null) 
-				OnMapClickREvent(sender, e);
+			OnMapClickREvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnMapDblClickR(object sender, _DAMV20Events_OnMapDblClickREvent e)
 		{
-			if (OnMapDblClickREvent != null) 
-				OnMapDblClickREvent(sender, e);
+			OnMapDblClickREvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnPinDblClickR(object sender, _DAMV20Events_OnPinDblClickREvent e)
 		{
-			if (OnPinDblClickREvent != null) 
-				OnPinDblClickREvent(sender, e);
+			OnPinDblClickREvent?.Invoke(sender, e);
 		}
 		
 		/// <summary>
@@ -2058,62 +2042,52 @@ namespace AxAMV20Lib
 		/// </summary>
 		internal void RaiseOnOnChangeScaleComplete(object sender, EventArgs e)
 		{
-			if (OnChangeScaleCompleteEvent != null) 
-				OnChangeScaleCompleteEvent(sender, e);
+			OnChangeScaleCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnSetColorComplete(object sender, EventArgs e)
 		{
-			if (OnSetColorCompleteEvent != null) 
-				OnSetColorCompleteEvent(sender, e);
+			OnSetColorCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnPrintComplete(object sender, EventArgs e)
 		{
-			if (OnPrintCompleteEvent != null) 
-				OnPrintCompleteEvent(sender, e);
+			OnPrintCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnChangeDirComplete(object sender, EventArgs e)
 		{
-			if (OnChangeDirCompleteEvent != null) 
-				OnChangeDirCompleteEvent(sender, e);
+			OnChangeDirCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnOnJumpMapComplete(object sender, EventArgs e)
 		{
-			if (OnJumpMapCompleteEvent != null) 
-				OnJumpMapCompleteEvent(sender, e);
+			OnJumpMapCompleteEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnMouseDownEvent(object sender, _DAMV20Events_MouseDownEvent e)
 		{
-			if (MouseDownEventEvent != null) 
-				MouseDownEventEvent(sender, e);
+			MouseDownEventEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnMouseMoveEvent(object sender, _DAMV20Events_MouseMoveEvent e)
 		{
-			if (MouseMoveEventEvent != null) 
-				MouseMoveEventEvent(sender, e);
+			MouseMoveEventEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnMouseUpEvent(object sender, _DAMV20Events_MouseUpEvent e)
 		{
-			if (MouseUpEventEvent != null) 
-				MouseUpEventEvent(sender, e);
+			MouseUpEventEvent?.Invoke(sender, e);
 		}
 
 		internal void RaiseOnMapDataDownloadStart(object sender, _DAMV20Events_MapDataDownloadStartEvent e)
 		{
-			if (MapDataDownloadStartEvent != null) 
-				MapDataDownloadStartEvent(sender, e);
+			MapDataDownloadStartEvent?.Invoke(sender, e);
 		}
 		
 		internal void RaiseOnMapDataDownloadComplete(object sender, _DAMV20Events_MapDataDownloadCompleteEvent e)
 		{
-			if (MapDataDownloadCompleteEvent != null) 
-				MapDataDownloadCompleteEvent(sender, e);
+			MapDataDownloadCompleteEvent?.Invoke(sender, e);
 		}
 		
 	}
