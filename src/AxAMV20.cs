@@ -345,9 +345,7 @@ namespace AxAMV20Lib
 		[DispId(32)]
 		public virtual System.Drawing.Font PinFont
 		{
-			// The native font is cast to StdFont before conversion. A font object of any other COM
-			// type would fail this cast.
-			get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("PinFont", AxHost.ActiveXInvokeKind.PropertyGet); return (System.Drawing.Font)AxHost.GetFontFromIFont((stdole.StdFont)ocx.PinFont); }
+			get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("PinFont", AxHost.ActiveXInvokeKind.PropertyGet); return AxHost.GetFontFromIFont(ocx.PinFont); }
 			// The setter converts the managed Font to an IFont first and hands the control only
 			// that result.
 			set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("PinFont", AxHost.ActiveXInvokeKind.PropertySet); ocx.PinFont = (stdole.StdFont)AxHost.GetIFontFromFont(value); }
@@ -358,7 +356,7 @@ namespace AxAMV20Lib
 		[DispId(33)]
 		public virtual System.Drawing.Font MapFont
 		{
-			get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("MapFont", AxHost.ActiveXInvokeKind.PropertyGet); return (System.Drawing.Font)AxHost.GetFontFromIFont((stdole.StdFont)ocx.MapFont); }
+			get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("MapFont", AxHost.ActiveXInvokeKind.PropertyGet); return AxHost.GetFontFromIFont(ocx.MapFont); }
 			set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("MapFont", AxHost.ActiveXInvokeKind.PropertySet); ocx.MapFont = (stdole.StdFont)AxHost.GetIFontFromFont(value); }
 		}
 		
@@ -402,7 +400,7 @@ namespace AxAMV20Lib
 		[DispId(38)]
 		public virtual System.Drawing.Font AddressFont
 		{
-			get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("AddressFont", AxHost.ActiveXInvokeKind.PropertyGet); return (System.Drawing.Font)AxHost.GetFontFromIFont((stdole.StdFont)ocx.AddressFont); }
+			get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("AddressFont", AxHost.ActiveXInvokeKind.PropertyGet); return AxHost.GetFontFromIFont(ocx.AddressFont); }
 			set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("AddressFont", AxHost.ActiveXInvokeKind.PropertySet); ocx.AddressFont = (stdole.StdFont)AxHost.GetIFontFromFont(value); }
 		}
 
@@ -1275,13 +1273,12 @@ namespace AxAMV20Lib
 		}
 		
 		/// <summary>
-		/// The returned picture is cast to StdPicture and converted into a managed Image. An object
-		/// of any other type fails the cast.
+		/// The returned picture is converted into a managed Image.
 		/// </summary>
 		public virtual System.Drawing.Image CreatePinIconPictureDisp(System.String pFileName)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreatePinIconPictureDisp", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Drawing.Image ret =  (System.Drawing.Image)AxHost.GetPictureFromIPicture((stdole.StdPicture)ocx.CreatePinIconPictureDisp(pFileName));
+			System.Drawing.Image ret =  AxHost.GetPictureFromIPicture(ocx.CreatePinIconPictureDisp(pFileName));
 			return ret;
 		}
 		
