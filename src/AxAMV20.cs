@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using System.Windows.Forms;
-using AxHost = System.Windows.Forms.AxHost;
 namespace AxAMV20Lib
 {
     /// <summary>
